@@ -4,12 +4,242 @@ using System;
 using System.Collections.Concurrent;
 using System.IO;
 using System.IO.Ports;
+using System.Threading;
 using System.Windows.Forms;
 
 namespace UE_D5401
 {
     public partial class FormMain : Form
     {
+        private string ErrorStr = "";
+        private string ComRecv = "";
+        private int TimeOut;
+        // The closing line of every accepted command. A bare "OK" would already match inside
+        // "+DECRYPT:OK" before the device-info reply is complete.
+        private string OKRsp = "\r\nOK\r\n";
+        private JObject OldDevParam = new JObject();
+        private TextBox[] PollText;
+        private string DevICCID;
+        private bool GetParamSuccess = false;
+        private bool ImportParamSuccess = false;
+        private bool ThreadAlive = false;
+        private Thread ThreadSetParam;
+        private Thread ThreadGetParam;
+
+        public FormMain()
+        {
+            InitializeComponent();
+            // GetParam and SetParam run on worker threads and read and fill the controls directly.
+            Control.CheckForIllegalCrossThreadCalls = false;
+            PollText = new TextBox[] { textBoxPollStr1, textBoxPollStr2, textBoxPollStr3, textBoxPollStr4, textBoxPollStr5,
+                textBoxPollStr6, textBoxPollStr7, textBoxPollStr8, textBoxPollStr9, textBoxPollStr10 };
+            comboBoxPort.Items.AddRange(SerialPort.GetPortNames());
+            if (comboBoxPort.Items.Count > 0)
+            {
+                comboBoxPort.SelectedIndex = 0;
+            }
+            SelectFirstItems(this);
+            comboBoxBaud.SelectedIndex = 7;
+            comboBoxDevBaud.SelectedIndex = 7;
+        }
+
+        /// <summary>
+        /// Starts every list box of the form at its first item.
+        /// </summary>
+        private void SelectFirstItems(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                if (c is ComboBox box && box != comboBoxPort)
+                {
+                    box.SelectedIndex = 0;
+                }
+                SelectFirstItems(c);
+            }
+        }
+
+        /// <summary>
+        /// Empties ComRecv and the unread input, then sends "AT+" + cmd + "\r\n", or cmd as it is
+        /// when at is false, and shows the line sent in the log.
+        /// </summary>
+        private void serialPortWrite(string cmd, bool at)
+        {
+            string line = at ? "AT+" + cmd + "\r\n" : cmd;
+            ComRecv = "";
+            serialPort1.DiscardInBuffer();
+            serialPort1.Write(line);
+            DisStr(line, true);
+        }
+
+        /// <summary>
+        /// Collects the reply in ComRecv until it holds rsp (true), "ERROR" or the timeout in ms has
+        /// passed (false). The port is polled, since Mono never raises DataReceived.
+        /// </summary>
+        private bool ATIsOK(string rsp, int timeout)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(timeout);
+            while (true)
+            {
+                // Mono's ReadExisting waits for data when none is there, so it is read only when some is.
+                if (serialPort1.BytesToRead > 0)
+                {
+                    ComRecv += serialPort1.ReadExisting();
+                }
+                if (ComRecv.Contains(rsp))
+                {
+                    return true;
+                }
+                if (ComRecv.Contains("ERROR") || DateTime.Now > end)
+                {
+                    return false;
+                }
+                Thread.Sleep(10);
+            }
+        }
+
+        /// <summary>
+        /// Appends a line to the log; sent marks a line written to the device.
+        /// </summary>
+        private void DisStr(string text, bool sent)
+        {
+            DisStrNormal((sent ? "发送：" : "") + text);
+        }
+
+        /// <summary>
+        /// Appends a plain message to the log, from any thread.
+        /// </summary>
+        private void DisStrNormal(string text)
+        {
+            if (textBoxLog.InvokeRequired)
+            {
+                textBoxLog.Invoke(new Action<string>(DisStrNormal), text);
+                return;
+            }
+            textBoxLog.AppendText(text);
+        }
+
+        /// <summary>
+        /// Puts p into the group object OldDevParam[group], creating the group, and replaces an
+        /// earlier value of the same name.
+        /// </summary>
+        private void DevParamAdd(string group, JProperty p)
+        {
+            if (!(OldDevParam[group] is JObject groupObject))
+            {
+                groupObject = new JObject();
+                OldDevParam[group] = groupObject;
+            }
+            groupObject[p.Name] = p.Value;
+        }
+
+        private void PollTextClear()
+        {
+            foreach (TextBox box in PollText)
+            {
+                box.Text = "";
+            }
+        }
+
+        /// <summary>
+        /// Writes the Modbus variable list that GetParam saved in HJ212.json back to the device.
+        /// Returns whether the device accepted it; false without sending when the file is missing.
+        /// </summary>
+        private bool M2JSet()
+        {
+            string path = AppDomain.CurrentDomain.BaseDirectory + "HJ212.json";
+            if (!File.Exists(path))
+            {
+                return false;
+            }
+            serialPortWrite(Cmd.HJ212Reg + "=" + JArray.Parse(File.ReadAllText(path)).ToString(Formatting.None), true);
+            return ATIsOK(OKRsp, 15000);
+        }
+
+        /// <summary>
+        /// Shows in the channel 1 panel only the rows that the selected work mode uses.
+        /// </summary>
+        private void ReadWorkModeParmeter()
+        {
+            // GetParam calls this from its worker thread. Showing a panel may create its window,
+            // which must belong to the UI thread.
+            if (InvokeRequired)
+            {
+                Invoke(new Action(ReadWorkModeParmeter));
+                return;
+            }
+            int mode = comboBoxWorkMode1.SelectedIndex;
+            tableLayoutPanelServerA.Visible = mode == 1 || mode == 2 || mode == 3 || mode == 6;
+            tableLayoutPanelServerAHttp.Visible = mode == 3;
+            tableLayoutPanelSMS.Visible = mode == 4;
+            tableLayoutPanelMqttBroker.Visible = mode == 5;
+            tableLayoutPanelAli1.Visible = mode == 7;
+            tableLayoutPanelMqttSession.Visible = mode == 5 || mode == 7;
+        }
+
+        private void comboBoxWorkMode1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ReadWorkModeParmeter();
+        }
+
+        /// <summary>
+        /// Re-attaches the work mode handler that buttonGetParam_Click detaches for the read.
+        /// </summary>
+        private void EnableEnvenHandle()
+        {
+            comboBoxWorkMode1.SelectedIndexChanged += comboBoxWorkMode1_SelectedIndexChanged;
+        }
+
+        /// <summary>
+        /// Runs GetParam on a worker thread, one run at a time.
+        /// </summary>
+        private void buttonGetParam_Click(object sender, EventArgs e)
+        {
+            if (!serialPort1.IsOpen)
+            {
+                DisStrNormal("未打开串口\r\n");
+                return;
+            }
+            try
+            {
+                if (ThreadAlive == false)
+                {
+                    // Not re-laid for each index that the read sets; GetParam lays the rows out
+                    // once at its end and EnableEnvenHandle attaches the handler again.
+                    comboBoxWorkMode1.SelectedIndexChanged -= comboBoxWorkMode1_SelectedIndexChanged;
+                    ThreadAlive = true;
+                    ThreadGetParam = new Thread(GetParam);
+                    ThreadGetParam.Start();
+                }
+            }
+            catch (Exception E)
+            {
+                DisStrNormal(E.ToString() + "\r\n");
+            }
+        }
+
+        private void buttonOpen_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (serialPort1.IsOpen)
+                {
+                    serialPort1.Close();
+                    buttonOpen.Text = "打开串口";
+                }
+                else
+                {
+                    serialPort1.PortName = comboBoxPort.Text.Trim();
+                    serialPort1.BaudRate = Convert.ToInt32(comboBoxBaud.SelectedItem);
+                    serialPort1.Open();
+                    buttonOpen.Text = "关闭串口";
+                }
+            }
+            catch (Exception ex)
+            {
+                DisStrNormal("串口操作失败：" + ex.Message + "\r\n");
+            }
+        }
+
         /// <summary>
         /// 获得参数，线程方式传出所有参数变量
         /// </summary>
