@@ -34,10 +34,6 @@ namespace UE_D5401
             PollText = new TextBox[] { textBoxPollStr1, textBoxPollStr2, textBoxPollStr3, textBoxPollStr4, textBoxPollStr5,
                 textBoxPollStr6, textBoxPollStr7, textBoxPollStr8, textBoxPollStr9, textBoxPollStr10 };
             comboBoxPort.Items.AddRange(SerialPort.GetPortNames());
-            if (comboBoxPort.Items.Count > 0)
-            {
-                comboBoxPort.SelectedIndex = 0;
-            }
             SelectFirstItems(this);
             comboBoxBaud.SelectedIndex = 7;
             comboBoxDevBaud.SelectedIndex = 7;
@@ -50,7 +46,7 @@ namespace UE_D5401
         {
             foreach (Control c in parent.Controls)
             {
-                if (c is ComboBox box && box != comboBoxPort)
+                if (c is ComboBox box && box.Items.Count > 0)
                 {
                     box.SelectedIndex = 0;
                 }
