@@ -33,6 +33,16 @@ namespace UE_D5401
         public const string HttpHead = "httphead";
         public const string HttpTimeout = "httptimeout";
         public const string HttpUrl = "httpurl";
+        public const string M2JErr = "m2jerr";
+        public const string M2JGPS = "m2jgps";
+        public const string M2JGPSMode = "m2jgpsmode";
+        public const string M2JICCID = "m2jiccid";
+        public const string M2JIMEI = "m2jimei";
+        public const string M2JIO = "m2jio";
+        public const string M2JKV = "m2jkv";
+        public const string M2JMode = "m2jmode";
+        public const string M2JTime = "m2jtime";
+        public const string M2JTimeMode = "m2jtimemode";
         public const string MqttClean = "mqttclean";
         public const string MqttClientID = "mqttclientid";
         public const string MqttIP = "mqttip";

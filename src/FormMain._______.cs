@@ -25,11 +25,12 @@ namespace UE_D5401
             {
                 if (ThreadAlive == false)
                 {
+                    // Set before the start, because SetParam clears this flag in its finally block,
+                    // so a later click can start a new run whether the previous one succeeded,
+                    // failed or threw.
+                    ThreadAlive = true;
                     ThreadSetParam = new Thread(SetParam);
                     ThreadSetParam.Start();
-                    // SetParam clears this flag in its finally block, so a later click can start a
-                    // new run whether the previous one succeeded, failed or threw.
-                    ThreadAlive = true;
                 }
             }
             catch (Exception E)
@@ -1002,7 +1003,7 @@ namespace UE_D5401
                     }
                 }
 
-                // Index 0 to 2 maps to OFF, NET or UART.
+                // Index 0 to 2 maps to OFF, NET or UART, and anything else to OFF.
                 switch (comboBoxHeartSendType.SelectedIndex)
                 {
                     case 0:
@@ -1013,6 +1014,9 @@ namespace UE_D5401
                         break;
                     case 2:
                         DispOnOff = "UART";
+                        break;
+                    default:
+                        DispOnOff = "OFF";
                         break;
                 }
                 //设置心跳方向

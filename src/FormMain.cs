@@ -1036,7 +1036,7 @@ namespace UE_D5401
                             DevParamAdd("sms", tjp1004);
                         }
 
-                        tjp1004 = new JProperty(DevModel.ServerPort, "ON");
+                        tjp1004 = new JProperty(DevModel.ServerPort, tStr);
                         DevParamAdd(DevModel.Sock1a, tjp1004);
                         textBoxServerAPort.Text = tStr;
                     }
@@ -1903,25 +1903,24 @@ namespace UE_D5401
                     {
                         case "OFF":
                             comboBoxM2JMode.SelectedIndex = 0;
-                            // The JSON-conversion settings are all stored under regist1 with the
-                            // RegType key, each replacing the previous one if DevParamAdd
-                            // overwrites by key.
-                            JProperty tjp261 = new JProperty(DevModel.RegType, tStr);
+                            // The JSON-conversion settings are stored under regist1, each under a
+                            // key of its own beside the registration type.
+                            JProperty tjp261 = new JProperty(DevModel.M2JMode, tStr);
                             DevParamAdd("regist1", tjp261);
                             break;
                         case "POLL":
                             comboBoxM2JMode.SelectedIndex = 1;
-                            JProperty tjp262 = new JProperty(DevModel.RegType, tStr);
+                            JProperty tjp262 = new JProperty(DevModel.M2JMode, tStr);
                             DevParamAdd("regist1", tjp262);
                             break;
                         case "ALL":
                             comboBoxM2JMode.SelectedIndex = 2;
-                            JProperty tjp263 = new JProperty(DevModel.RegType, tStr);
+                            JProperty tjp263 = new JProperty(DevModel.M2JMode, tStr);
                             DevParamAdd("regist1", tjp263);
                             break;
                         default:
                             comboBoxM2JMode.SelectedIndex = 0;
-                            JProperty tjp264 = new JProperty(DevModel.RegType, tStr);
+                            JProperty tjp264 = new JProperty(DevModel.M2JMode, tStr);
                             DevParamAdd("regist1", tjp264);
                             break;
                     }
@@ -1946,17 +1945,17 @@ namespace UE_D5401
                     {
                         case "OFF":
                             comboBoxM2JKV.SelectedIndex = 0;
-                            JProperty tjp261 = new JProperty(DevModel.RegType, tStr);
+                            JProperty tjp261 = new JProperty(DevModel.M2JKV, tStr);
                             DevParamAdd("regist1", tjp261);
                             break;
                         case "ON":
                             comboBoxM2JKV.SelectedIndex = 1;
-                            JProperty tjp262 = new JProperty(DevModel.RegType, tStr);
+                            JProperty tjp262 = new JProperty(DevModel.M2JKV, tStr);
                             DevParamAdd("regist1", tjp262);
                             break;
                         default:
                             comboBoxM2JKV.SelectedIndex = 0;
-                            JProperty tjp263 = new JProperty(DevModel.RegType, tStr);
+                            JProperty tjp263 = new JProperty(DevModel.M2JKV, tStr);
                             DevParamAdd("regist1", tjp263);
                             break;
                     }
@@ -1981,17 +1980,17 @@ namespace UE_D5401
                     {
                         case "OFF":
                             comboBoxM2JTime.SelectedIndex = 0;
-                            JProperty tjp262 = new JProperty(DevModel.RegType, tStr);
+                            JProperty tjp262 = new JProperty(DevModel.M2JTime, tStr);
                             DevParamAdd("regist1", tjp262);
                             break;
                         case "ON":
                             comboBoxM2JTime.SelectedIndex = 1;
-                            JProperty tjp263 = new JProperty(DevModel.RegType, tStr);
+                            JProperty tjp263 = new JProperty(DevModel.M2JTime, tStr);
                             DevParamAdd("regist1", tjp263);
                             break;
                         default:
                             comboBoxM2JTime.SelectedIndex = 0;
-                            JProperty tjp264 = new JProperty(DevModel.RegType, tStr);
+                            JProperty tjp264 = new JProperty(DevModel.M2JTime, tStr);
                             DevParamAdd("regist1", tjp264);
                             break;
                     }
@@ -2002,22 +2001,22 @@ namespace UE_D5401
                     {
                         case "UNIX":
                             comboBoxM2JTimeMode.SelectedIndex = 0;
-                            JProperty tjp265 = new JProperty(DevModel.RegType, tStr);
+                            JProperty tjp265 = new JProperty(DevModel.M2JTimeMode, tStr);
                             DevParamAdd("regist1", tjp265);
                             break;
                         case "UTC":
                             comboBoxM2JTimeMode.SelectedIndex = 1;
-                            JProperty tjp266 = new JProperty(DevModel.RegType, tStr);
+                            JProperty tjp266 = new JProperty(DevModel.M2JTimeMode, tStr);
                             DevParamAdd("regist1", tjp266);
                             break;
                         case "LOCAL":
                             comboBoxM2JTimeMode.SelectedIndex = 2;
-                            JProperty tjp267 = new JProperty(DevModel.RegType, tStr);
+                            JProperty tjp267 = new JProperty(DevModel.M2JTimeMode, tStr);
                             DevParamAdd("regist1", tjp267);
                             break;
                         default:
                             comboBoxM2JTimeMode.SelectedIndex = 0;
-                            JProperty tjp268 = new JProperty(DevModel.RegType, tStr);
+                            JProperty tjp268 = new JProperty(DevModel.M2JTimeMode, tStr);
                             DevParamAdd("regist1", tjp268);
                             break;
                     }
@@ -2038,17 +2037,17 @@ namespace UE_D5401
                     {
                         case "OFF":
                             comboBoxM2JIMEI.SelectedIndex = 0;
-                            JProperty tjp263 = new JProperty(DevModel.RegType, tStr);
+                            JProperty tjp263 = new JProperty(DevModel.M2JIMEI, tStr);
                             DevParamAdd("regist1", tjp263);
                             break;
                         case "ON":
                             comboBoxM2JIMEI.SelectedIndex = 1;
-                            JProperty tjp264 = new JProperty(DevModel.RegType, tStr);
+                            JProperty tjp264 = new JProperty(DevModel.M2JIMEI, tStr);
                             DevParamAdd("regist1", tjp264);
                             break;
                         default:
                             comboBoxM2JIMEI.SelectedIndex = 0;
-                            JProperty tjp265 = new JProperty(DevModel.RegType, tStr);
+                            JProperty tjp265 = new JProperty(DevModel.M2JIMEI, tStr);
                             DevParamAdd("regist1", tjp265);
                             break;
                     }
@@ -2071,17 +2070,17 @@ namespace UE_D5401
                     {
                         case "OFF":
                             comboBoxM2JICCID.SelectedIndex = 0;
-                            JProperty tjp270 = new JProperty(DevModel.RegType, tStr);
+                            JProperty tjp270 = new JProperty(DevModel.M2JICCID, tStr);
                             DevParamAdd("regist1", tjp270);
                             break;
                         case "ON":
                             comboBoxM2JICCID.SelectedIndex = 1;
-                            JProperty tjp271 = new JProperty(DevModel.RegType, tStr);
+                            JProperty tjp271 = new JProperty(DevModel.M2JICCID, tStr);
                             DevParamAdd("regist1", tjp271);
                             break;
                         default:
                             comboBoxM2JICCID.SelectedIndex = 0;
-                            JProperty tjp272 = new JProperty(DevModel.RegType, tStr);
+                            JProperty tjp272 = new JProperty(DevModel.M2JICCID, tStr);
                             DevParamAdd("regist1", tjp272);
                             break;
                     }
@@ -2104,17 +2103,17 @@ namespace UE_D5401
                     {
                         case "OFF":
                             comboBoxM2JErr.SelectedIndex = 0;
-                            JProperty tjp273 = new JProperty(DevModel.RegType, tStr);
+                            JProperty tjp273 = new JProperty(DevModel.M2JErr, tStr);
                             DevParamAdd("regist1", tjp273);
                             break;
                         case "ON":
                             comboBoxM2JErr.SelectedIndex = 1;
-                            JProperty tjp274 = new JProperty(DevModel.RegType, tStr);
+                            JProperty tjp274 = new JProperty(DevModel.M2JErr, tStr);
                             DevParamAdd("regist1", tjp274);
                             break;
                         default:
                             comboBoxM2JErr.SelectedIndex = 0;
-                            JProperty tjp275 = new JProperty(DevModel.RegType, tStr);
+                            JProperty tjp275 = new JProperty(DevModel.M2JErr, tStr);
                             DevParamAdd("regist1", tjp275);
                             break;
                     }
@@ -2135,17 +2134,17 @@ namespace UE_D5401
                     {
                         case "OFF":
                             comboBoxM2JIO.SelectedIndex = 0;
-                            JProperty tjp276 = new JProperty(DevModel.RegType, tStr);
+                            JProperty tjp276 = new JProperty(DevModel.M2JIO, tStr);
                             DevParamAdd("regist1", tjp276);
                             break;
                         case "ON":
                             comboBoxM2JIO.SelectedIndex = 1;
-                            JProperty tjp277 = new JProperty(DevModel.RegType, tStr);
+                            JProperty tjp277 = new JProperty(DevModel.M2JIO, tStr);
                             DevParamAdd("regist1", tjp277);
                             break;
                         default:
                             comboBoxM2JIO.SelectedIndex = 0;
-                            JProperty tjp278 = new JProperty(DevModel.RegType, tStr);
+                            JProperty tjp278 = new JProperty(DevModel.M2JIO, tStr);
                             DevParamAdd("regist1", tjp278);
                             break;
                     }
@@ -2168,17 +2167,17 @@ namespace UE_D5401
                     {
                         case "OFF":
                             comboBoxM2JGPS.SelectedIndex = 0;
-                            JProperty tjp279 = new JProperty(DevModel.RegType, tStr);
+                            JProperty tjp279 = new JProperty(DevModel.M2JGPS, tStr);
                             DevParamAdd("regist1", tjp279);
                             break;
                         case "ON":
                             comboBoxM2JGPS.SelectedIndex = 1;
-                            JProperty tjp280 = new JProperty(DevModel.RegType, tStr);
+                            JProperty tjp280 = new JProperty(DevModel.M2JGPS, tStr);
                             DevParamAdd("regist1", tjp280);
                             break;
                         default:
                             comboBoxM2JGPS.SelectedIndex = 0;
-                            JProperty tjp281 = new JProperty(DevModel.RegType, tStr);
+                            JProperty tjp281 = new JProperty(DevModel.M2JGPS, tStr);
                             DevParamAdd("regist1", tjp281);
                             break;
                     }
@@ -2189,17 +2188,17 @@ namespace UE_D5401
                     {
                         case "JSON":
                             comboBoxM2JGPSMode.SelectedIndex = 0;
-                            JProperty tjp282 = new JProperty(DevModel.RegType, tStr);
+                            JProperty tjp282 = new JProperty(DevModel.M2JGPSMode, tStr);
                             DevParamAdd("regist1", tjp282);
                             break;
                         case "RMC":
                             comboBoxM2JGPSMode.SelectedIndex = 1;
-                            JProperty tjp283 = new JProperty(DevModel.RegType, tStr);
+                            JProperty tjp283 = new JProperty(DevModel.M2JGPSMode, tStr);
                             DevParamAdd("regist1", tjp283);
                             break;
                         default:
                             comboBoxM2JGPSMode.SelectedIndex = 0;
-                            JProperty tjp284 = new JProperty(DevModel.RegType, tStr);
+                            JProperty tjp284 = new JProperty(DevModel.M2JGPSMode, tStr);
                             DevParamAdd("regist1", tjp284);
                             break;
                     }

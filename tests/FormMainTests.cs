@@ -78,6 +78,8 @@ namespace Tests
                 Assert.Equal(60, Number(rig, "numericUpDownM2JPeriod"));
                 Assert.Equal("time", rig.Text("textBoxM2JTime"));
                 Assert.Equal("ServerA", Rows(rig));
+                // The JSON-conversion settings read after it leave the registration type as read.
+                Assert.Equal("CUS", (string)rig.Get<JObject>("OldDevParam")["regist1"]["regtype"]);
                 JArray list = VariableList();
                 Assert.Equal(3, list.Count);
                 Assert.Equal("a01001", (string)list[0]["code"]);
