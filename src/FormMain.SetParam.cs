@@ -48,11 +48,11 @@ namespace UE_D5401
         {
             string StrCommand = "";
             string DispOnOff = "";
-            string m2jAllow = "";
-            string telnetSwitch = "";
-            string timeStamp = "";
-            string mtqqStatus = "";
-            string pub = "";
+            string switchValue = "";
+            string optionValue = "";
+            string fieldValue = "";
+            string mqttValue = "";
+            string enableFlag = "";
 
             try
             {
@@ -117,28 +117,28 @@ namespace UE_D5401
                     DispOnOff = "0";
                 }
 
-                m2jAllow = "";
+                switchValue = "";
                 // Index 0, 1 and 2 map to the same digit. Any other index, including -1 when
                 // nothing is selected, falls back to "0".
                 switch (comboBoxApn.SelectedIndex)
                 {
                     case 0:
-                        m2jAllow = "0";
+                        switchValue = "0";
                         break;
                     case 1:
-                        m2jAllow = "1";
+                        switchValue = "1";
                         break;
                     case 2:
-                        m2jAllow = "2";
+                        switchValue = "2";
                         break;
                     default:
-                        m2jAllow = "0";
+                        switchValue = "0";
                         break;
                 }
 
                 // Text box contents are joined into the comma-separated command exactly as typed,
                 // without trimming.
-                StrCommand = "APN=" + DispOnOff + "," + textBoxApnName.Text + "," + textBoxApnUser.Text + "," + textBoxApnPassword.Text + "," + m2jAllow;
+                StrCommand = "APN=" + DispOnOff + "," + textBoxApnName.Text + "," + textBoxApnUser.Text + "," + textBoxApnPassword.Text + "," + switchValue;
                 serialPortWrite(StrCommand, true);
                 if (!ATIsOK(OKRsp, 1500))
                 {
@@ -208,28 +208,28 @@ namespace UE_D5401
                 
                 if (checkBoxGpsEn.Checked == true)
                 {
-                    m2jAllow = "ON";
+                    switchValue = "ON";
                 }
                 else
                 {
-                    m2jAllow = "OFF";
+                    switchValue = "OFF";
                 }
 
                 // Only UART and NET are offered. Any index other than 1 sends UART.
                 switch (comboBoxGpsSendType.SelectedIndex)
                 {
                     case 0:
-                        telnetSwitch = "UART";
+                        optionValue = "UART";
                         break;
                     case 1:
-                        telnetSwitch = "NET";
+                        optionValue = "NET";
                         break;
                     default:
-                        telnetSwitch = "UART";
+                        optionValue = "UART";
                         break;
                 }
                 // The GPS format is sent as the raw combo box index, not as a name.
-                StrCommand = "GPSCFG=" + m2jAllow + "," + comboBoxGpsFormat.SelectedIndex.ToString() + "," + numericUpDownGpsFre.Value.ToString() + "," + telnetSwitch;
+                StrCommand = "GPSCFG=" + switchValue + "," + comboBoxGpsFormat.SelectedIndex.ToString() + "," + numericUpDownGpsFre.Value.ToString() + "," + optionValue;
                 serialPortWrite(StrCommand, true);
                 if (!ATIsOK(OKRsp, 1500))
                 {
@@ -239,13 +239,13 @@ namespace UE_D5401
                 
                 if (checkBoxPollEn.Checked == true)
                 {
-                    m2jAllow = "ON";
+                    switchValue = "ON";
                 }
                 else
                 {
-                    m2jAllow = "OFF";
+                    switchValue = "OFF";
                 }
-                StrCommand = "MBCFG=" + m2jAllow + "," + numericUpDownPollInterval.Value.ToString() + "," + numericUpDownPollPeriod.Value.ToString();
+                StrCommand = "MBCFG=" + switchValue + "," + numericUpDownPollInterval.Value.ToString() + "," + numericUpDownPollPeriod.Value.ToString();
                 serialPortWrite(StrCommand, true);
                 if (!ATIsOK(OKRsp, 1500))
                 {
@@ -256,49 +256,49 @@ namespace UE_D5401
                 // The poll strings are joined with '|', after spaces are removed from each
                 // non-empty box. For example, "01 03 00 00" in box 1 and "01 04" in box 2 give
                 // "01030000|0104". If every box is empty, MBCMD is sent with an empty value.
-                timeStamp = "";
+                fieldValue = "";
                 if (textBoxPollStr1.Text != "")
                 {
-                    timeStamp = textBoxPollStr1.Text.Replace(" ", "").Trim();
+                    fieldValue = textBoxPollStr1.Text.Replace(" ", "").Trim();
                 }
                 if (textBoxPollStr2.Text != "")
                 {
-                    timeStamp = timeStamp + "|" + textBoxPollStr2.Text.Replace(" ", "").Trim();
+                    fieldValue = fieldValue + "|" + textBoxPollStr2.Text.Replace(" ", "").Trim();
                 }
                 if (textBoxPollStr3.Text != "")
                 {
-                    timeStamp = timeStamp + "|" + textBoxPollStr3.Text.Replace(" ", "").Trim();
+                    fieldValue = fieldValue + "|" + textBoxPollStr3.Text.Replace(" ", "").Trim();
                 }
                 if (textBoxPollStr4.Text != "")
                 {
-                    timeStamp = timeStamp + "|" + textBoxPollStr4.Text.Replace(" ", "").Trim();
+                    fieldValue = fieldValue + "|" + textBoxPollStr4.Text.Replace(" ", "").Trim();
                 }
                 if (textBoxPollStr5.Text != "")
                 {
-                    timeStamp = timeStamp + "|" + textBoxPollStr5.Text.Replace(" ", "").Trim();
+                    fieldValue = fieldValue + "|" + textBoxPollStr5.Text.Replace(" ", "").Trim();
                 }
                 if (textBoxPollStr6.Text != "")
                 {
-                    timeStamp = timeStamp + "|" + textBoxPollStr6.Text.Replace(" ", "").Trim();
+                    fieldValue = fieldValue + "|" + textBoxPollStr6.Text.Replace(" ", "").Trim();
                 }
                 if (textBoxPollStr7.Text != "")
                 {
-                    timeStamp = timeStamp + "|" + textBoxPollStr7.Text.Replace(" ", "").Trim();
+                    fieldValue = fieldValue + "|" + textBoxPollStr7.Text.Replace(" ", "").Trim();
                 }
                 if (textBoxPollStr8.Text != "")
                 {
-                    timeStamp = timeStamp + "|" + textBoxPollStr8.Text.Replace(" ", "").Trim();
+                    fieldValue = fieldValue + "|" + textBoxPollStr8.Text.Replace(" ", "").Trim();
                 }
                 if (textBoxPollStr9.Text != "")
                 {
-                    timeStamp = timeStamp + "|" + textBoxPollStr9.Text.Replace(" ", "").Trim();
+                    fieldValue = fieldValue + "|" + textBoxPollStr9.Text.Replace(" ", "").Trim();
                 }
                 if (textBoxPollStr10.Text != "")
                 {
-                    timeStamp = timeStamp + "|" + textBoxPollStr10.Text.Replace(" ", "").Trim();
+                    fieldValue = fieldValue + "|" + textBoxPollStr10.Text.Replace(" ", "").Trim();
                 }
 
-                StrCommand = "MBCMD=" + timeStamp;
+                StrCommand = "MBCMD=" + fieldValue;
                 serialPortWrite(StrCommand, true);
                 if (!ATIsOK(OKRsp, 1500))
                 {
@@ -430,10 +430,10 @@ namespace UE_D5401
                                 return;
                             }
 
-                            string AvPack = "";
+                            string headFilter = "";
                             // The header filter is sent as ON or OFF.
-                            AvPack = checkBoxServerAHttpHeadFilter.Checked ? "ON" : "OFF";
-                            StrCommand = "HTPFT1=" + AvPack;
+                            headFilter = checkBoxServerAHttpHeadFilter.Checked ? "ON" : "OFF";
+                            StrCommand = "HTPFT1=" + headFilter;
                             serialPortWrite(StrCommand, true);
                             if (!ATIsOK(OKRsp, 1500))
                             {
@@ -446,20 +446,20 @@ namespace UE_D5401
                     {
                         // For SMS, SOCK1A carries the phone number and the filter flag as 1 or 0,
                         // not ON or OFF.
-                        timeStamp = "0";
-                        mtqqStatus = "OFF";
+                        fieldValue = "0";
+                        mqttValue = "OFF";
                         if (checkBoxSMSFilter.Checked)
                         {
-                            timeStamp = "1";
-                            mtqqStatus = "ON";
+                            fieldValue = "1";
+                            mqttValue = "ON";
                         }
                         else
                         {
-                            timeStamp = "0";
-                            mtqqStatus = "OFF";
+                            fieldValue = "0";
+                            mqttValue = "OFF";
                         }
 
-                        StrCommand = "SOCK1A=" + DispOnOff + "," + textBoxPhone.Text + "," + timeStamp;
+                        StrCommand = "SOCK1A=" + DispOnOff + "," + textBoxPhone.Text + "," + fieldValue;
                         serialPortWrite(StrCommand, true);
                         if (!ATIsOK(OKRsp, 1500))
                         {
@@ -490,26 +490,26 @@ namespace UE_D5401
                         //mqtt连接
                         if (comboBoxMqttVersion.SelectedIndex == 0) //version
                         {
-                            timeStamp = "3.1";
-                            mtqqStatus = "3";
+                            fieldValue = "3.1";
+                            mqttValue = "3";
                         }
                         else
                         {
-                            timeStamp = "3.1.1";
-                            mtqqStatus = "4";
+                            fieldValue = "3.1.1";
+                            mqttValue = "4";
                         }
                         if (!checkBoxMqttClean.Checked)
                         {
-                            m2jAllow = "OFF";
-                            telnetSwitch = "0";
+                            switchValue = "OFF";
+                            optionValue = "0";
                         }
                         else
                         {
-                            m2jAllow = "ON";
-                            telnetSwitch = "1";
+                            switchValue = "ON";
+                            optionValue = "1";
                         }
                         // Field order is protocol level, clean session, keepalive.
-                        StrCommand = "MQCONF1=" + mtqqStatus + "," + telnetSwitch + "," + numericUpDownMqttKeepalive.Value.ToString();
+                        StrCommand = "MQCONF1=" + mqttValue + "," + optionValue + "," + numericUpDownMqttKeepalive.Value.ToString();
                         serialPortWrite(StrCommand, true);
                         if (!ATIsOK(OKRsp, 1500))
                         {
@@ -529,28 +529,28 @@ namespace UE_D5401
                         //mqtt订阅
                         if (!checkBoxMqttSub.Checked)
                         {
-                            timeStamp = "OFF";
-                            telnetSwitch = "0";
+                            fieldValue = "OFF";
+                            optionValue = "0";
                         }
                         else
                         {
-                            timeStamp = "ON";
-                            telnetSwitch = "1";
+                            fieldValue = "ON";
+                            optionValue = "1";
                         }
                         switch (this.comboBoxMqttSubQos.SelectedIndex)
                         {
                             case 0:
-                                mtqqStatus = "0";
+                                mqttValue = "0";
                                 break;
                             case 1:
-                                mtqqStatus = "1";
+                                mqttValue = "1";
                                 break;
                             case 2:
-                                mtqqStatus = "2";
+                                mqttValue = "2";
                                 break;
                         }
                         // Field order is enable (1/0), topic, QoS.
-                        StrCommand = "MQSUB1=" + telnetSwitch + "," + this.textBoxMqttSub.Text + "," + mtqqStatus;
+                        StrCommand = "MQSUB1=" + optionValue + "," + this.textBoxMqttSub.Text + "," + mqttValue;
                         serialPortWrite(StrCommand, true);
                         if (!ATIsOK(OKRsp, 1500))
                         {
@@ -561,38 +561,38 @@ namespace UE_D5401
                         //mqtt发布
                         if (!checkBoxMqttPub.Checked)
                         {
-                            m2jAllow = "OFF";
-                            pub = "0";
+                            switchValue = "OFF";
+                            enableFlag = "0";
                         }
                         else
                         {
-                            m2jAllow = "ON";
-                            pub = "1";
+                            switchValue = "ON";
+                            enableFlag = "1";
                         }
                         switch (this.comboBoxMqttPubQos.SelectedIndex)
                         {
                             case 0:
-                                mtqqStatus = "0";
+                                mqttValue = "0";
                                 break;
                             case 1:
-                                mtqqStatus = "1";
+                                mqttValue = "1";
                                 break;
                             case 2:
-                                mtqqStatus = "2";
+                                mqttValue = "2";
                                 break;
                         }
                         if (!checkBoxMqttPubRetain.Checked)
                         {
-                            timeStamp = "OFF";
-                            telnetSwitch = "0";
+                            fieldValue = "OFF";
+                            optionValue = "0";
                         }
                         else
                         {
-                            timeStamp = "ON";
-                            telnetSwitch = "1";
+                            fieldValue = "ON";
+                            optionValue = "1";
                         }
                         // Field order is enable (1/0), topic, QoS, retain (1/0).
-                        StrCommand = "MQPUB1=" + pub + "," + this.textBoxMqttPub.Text + "," + mtqqStatus + "," + telnetSwitch;
+                        StrCommand = "MQPUB1=" + enableFlag + "," + this.textBoxMqttPub.Text + "," + mqttValue + "," + optionValue;
                         serialPortWrite(StrCommand, true);
                         if (!ATIsOK(OKRsp, 1500))
                         {
@@ -603,38 +603,38 @@ namespace UE_D5401
                         //mqtt遗嘱
                         if (!checkBoxMqttWillEn.Checked)
                         {
-                            m2jAllow = "OFF";
-                            pub = "0";
+                            switchValue = "OFF";
+                            enableFlag = "0";
                         }
                         else
                         {
-                            m2jAllow = "ON";
-                            pub = "1";
+                            switchValue = "ON";
+                            enableFlag = "1";
                         }
                         switch (this.comboBoxMqttWillQos.SelectedIndex)
                         {
                             case 0:
-                                mtqqStatus = "0";
+                                mqttValue = "0";
                                 break;
                             case 1:
-                                mtqqStatus = "1";
+                                mqttValue = "1";
                                 break;
                             case 2:
-                                mtqqStatus = "2";
+                                mqttValue = "2";
                                 break;
                         }
                         if (!checkBoxMqttWillRetain.Checked)
                         {
-                            timeStamp = "OFF";
-                            telnetSwitch = "0";
+                            fieldValue = "OFF";
+                            optionValue = "0";
                         }
                         else
                         {
-                            timeStamp = "ON";
-                            telnetSwitch = "1";
+                            fieldValue = "ON";
+                            optionValue = "1";
                         }
                         // Field order is enable (1/0), topic, QoS, message, retain (1/0).
-                        StrCommand = "MQWILL1=" + pub + "," + this.textBoxMqttWillTopic.Text + "," + mtqqStatus + "," + this.textBoxMqttWillMessage.Text + "," + telnetSwitch;
+                        StrCommand = "MQWILL1=" + enableFlag + "," + this.textBoxMqttWillTopic.Text + "," + mqttValue + "," + this.textBoxMqttWillMessage.Text + "," + optionValue;
                         serialPortWrite(StrCommand, true);
                         if (!ATIsOK(OKRsp, 1500))
                         {
@@ -663,25 +663,25 @@ namespace UE_D5401
                         //mqtt连接
                         if (comboBoxMqttVersion.SelectedIndex == 0) //version
                         {
-                            timeStamp = "3.1";
-                            mtqqStatus = "3";
+                            fieldValue = "3.1";
+                            mqttValue = "3";
                         }
                         else
                         {
-                            timeStamp = "3.1.1";
-                            mtqqStatus = "4";
+                            fieldValue = "3.1.1";
+                            mqttValue = "4";
                         }
                         if (!checkBoxMqttClean.Checked)
                         {
-                            m2jAllow = "OFF";
-                            telnetSwitch = "0";
+                            switchValue = "OFF";
+                            optionValue = "0";
                         }
                         else
                         {
-                            m2jAllow = "ON";
-                            telnetSwitch = "1";
+                            switchValue = "ON";
+                            optionValue = "1";
                         }
-                        StrCommand = "MQCONF1=" + mtqqStatus + "," + telnetSwitch + "," + numericUpDownMqttKeepalive.Value.ToString();
+                        StrCommand = "MQCONF1=" + mqttValue + "," + optionValue + "," + numericUpDownMqttKeepalive.Value.ToString();
                         serialPortWrite(StrCommand, true);
                         if (!ATIsOK(OKRsp, 1500))
                         {
@@ -701,27 +701,27 @@ namespace UE_D5401
                         //mqtt订阅
                         if (!checkBoxMqttSub.Checked)
                         {
-                            timeStamp = "OFF";
-                            telnetSwitch = "0";
+                            fieldValue = "OFF";
+                            optionValue = "0";
                         }
                         else
                         {
-                            timeStamp = "ON";
-                            telnetSwitch = "1";
+                            fieldValue = "ON";
+                            optionValue = "1";
                         }
                         switch (this.comboBoxMqttSubQos.SelectedIndex)
                         {
                             case 0:
-                                mtqqStatus = "0";
+                                mqttValue = "0";
                                 break;
                             case 1:
-                                mtqqStatus = "1";
+                                mqttValue = "1";
                                 break;
                             case 2:
-                                mtqqStatus = "2";
+                                mqttValue = "2";
                                 break;
                         }
-                        StrCommand = "MQSUB1=" + telnetSwitch + "," + this.textBoxMqttSub.Text + "," + mtqqStatus;
+                        StrCommand = "MQSUB1=" + optionValue + "," + this.textBoxMqttSub.Text + "," + mqttValue;
                         serialPortWrite(StrCommand, true);
                         if (!ATIsOK(OKRsp, 1500))
                         {
@@ -732,37 +732,37 @@ namespace UE_D5401
                         //mqtt发布
                         if (!checkBoxMqttPub.Checked)
                         {
-                            m2jAllow = "OFF";
-                            pub = "0";
+                            switchValue = "OFF";
+                            enableFlag = "0";
                         }
                         else
                         {
-                            m2jAllow = "ON";
-                            pub = "1";
+                            switchValue = "ON";
+                            enableFlag = "1";
                         }
                         switch (this.comboBoxMqttPubQos.SelectedIndex)
                         {
                             case 0:
-                                mtqqStatus = "0";
+                                mqttValue = "0";
                                 break;
                             case 1:
-                                mtqqStatus = "1";
+                                mqttValue = "1";
                                 break;
                             case 2:
-                                mtqqStatus = "2";
+                                mqttValue = "2";
                                 break;
                         }
                         if (!checkBoxMqttPubRetain.Checked)
                         {
-                            timeStamp = "OFF";
-                            telnetSwitch = "0";
+                            fieldValue = "OFF";
+                            optionValue = "0";
                         }
                         else
                         {
-                            timeStamp = "ON";
-                            telnetSwitch = "1";
+                            fieldValue = "ON";
+                            optionValue = "1";
                         }
-                        StrCommand = "MQPUB1=" + pub + "," + this.textBoxMqttPub.Text + "," + mtqqStatus + "," + telnetSwitch;
+                        StrCommand = "MQPUB1=" + enableFlag + "," + this.textBoxMqttPub.Text + "," + mqttValue + "," + optionValue;
                         serialPortWrite(StrCommand, true);
                         if (!ATIsOK(OKRsp, 1500))
                         {
@@ -773,37 +773,37 @@ namespace UE_D5401
                         //mqtt遗嘱
                         if (!checkBoxMqttWillEn.Checked)
                         {
-                            m2jAllow = "OFF";
-                            pub = "0";
+                            switchValue = "OFF";
+                            enableFlag = "0";
                         }
                         else
                         {
-                            m2jAllow = "ON";
-                            pub = "1";
+                            switchValue = "ON";
+                            enableFlag = "1";
                         }
                         switch (this.comboBoxMqttWillQos.SelectedIndex)
                         {
                             case 0:
-                                mtqqStatus = "0";
+                                mqttValue = "0";
                                 break;
                             case 1:
-                                mtqqStatus = "1";
+                                mqttValue = "1";
                                 break;
                             case 2:
-                                mtqqStatus = "2";
+                                mqttValue = "2";
                                 break;
                         }
                         if (!checkBoxMqttWillRetain.Checked)
                         {
-                            timeStamp = "OFF";
-                            telnetSwitch = "0";
+                            fieldValue = "OFF";
+                            optionValue = "0";
                         }
                         else
                         {
-                            timeStamp = "ON";
-                            telnetSwitch = "1";
+                            fieldValue = "ON";
+                            optionValue = "1";
                         }
-                        StrCommand = "MQWILL1=" + pub + "," + this.textBoxMqttWillTopic.Text + "," + mtqqStatus + "," + this.textBoxMqttWillMessage.Text + "," + telnetSwitch;
+                        StrCommand = "MQWILL1=" + enableFlag + "," + this.textBoxMqttWillTopic.Text + "," + mqttValue + "," + this.textBoxMqttWillMessage.Text + "," + optionValue;
                         serialPortWrite(StrCommand, true);
                         if (!ATIsOK(OKRsp, 1500))
                         {
@@ -1122,19 +1122,19 @@ namespace UE_D5401
                 switch (comboBoxM2JMode.SelectedIndex)
                 {
                     case 0:
-                        m2jAllow = "OFF";
+                        switchValue = "OFF";
                         break;
                     case 1:
-                        m2jAllow = "POLL";
+                        switchValue = "POLL";
                         break;
                     case 2:
-                        m2jAllow = "ALL";
+                        switchValue = "ALL";
                         break;
                     default:
-                        m2jAllow = "OFF";
+                        switchValue = "OFF";
                         break;
                 }
-                StrCommand = "MBJS1=" + m2jAllow + "," + numericUpDownM2JPeriod.Value.ToString();
+                StrCommand = "MBJS1=" + switchValue + "," + numericUpDownM2JPeriod.Value.ToString();
                 serialPortWrite(StrCommand, true);
                 if (!ATIsOK(OKRsp, 1500))
                 {
@@ -1144,16 +1144,16 @@ namespace UE_D5401
                 switch (comboBoxM2JKV.SelectedIndex)
                 {
                     case 0:
-                        m2jAllow = "OFF";
+                        switchValue = "OFF";
                         break;
                     case 1:
-                        m2jAllow = "ON";
+                        switchValue = "ON";
                         break;
                     default:
-                        m2jAllow = "OFF";
+                        switchValue = "OFF";
                         break;
                 }
-                StrCommand = "JSUD1=" + m2jAllow + "," + textBoxM2JK.Text.Trim() + "," + textBoxM2JV.Text.Trim();
+                StrCommand = "JSUD1=" + switchValue + "," + textBoxM2JK.Text.Trim() + "," + textBoxM2JV.Text.Trim();
                 serialPortWrite(StrCommand, true);
                 if (!ATIsOK(OKRsp, 1500))
                 {
@@ -1163,32 +1163,32 @@ namespace UE_D5401
                 switch (comboBoxM2JTime.SelectedIndex)
                 {
                     case 0:
-                        m2jAllow = "OFF";
+                        switchValue = "OFF";
                         break;
                     case 1:
-                        m2jAllow = "ON";
+                        switchValue = "ON";
                         break;
                     default:
-                        m2jAllow = "OFF";
+                        switchValue = "OFF";
                         break;
                 }
                 // Index 0 to 2 maps to UNIX, UTC or LOCAL. Any other index sends UNIX.
                 switch (comboBoxM2JTimeMode.SelectedIndex)
                 {
                     case 0:
-                        telnetSwitch = "UNIX";
+                        optionValue = "UNIX";
                         break;
                     case 1:
-                        telnetSwitch = "UTC";
+                        optionValue = "UTC";
                         break;
                     case 2:
-                        telnetSwitch = "LOCAL";
+                        optionValue = "LOCAL";
                         break;
                     default:
-                        telnetSwitch = "UNIX";
+                        optionValue = "UNIX";
                         break;
                 }
-                StrCommand = "JSTM1=" + m2jAllow + "," + textBoxM2JTime.Text.Trim() + "," + telnetSwitch;
+                StrCommand = "JSTM1=" + switchValue + "," + textBoxM2JTime.Text.Trim() + "," + optionValue;
                 serialPortWrite(StrCommand, true);
                 if (!ATIsOK(OKRsp, 1500))
                 {
@@ -1198,16 +1198,16 @@ namespace UE_D5401
                 switch (comboBoxM2JIMEI.SelectedIndex)
                 {
                     case 0:
-                        m2jAllow = "OFF";
+                        switchValue = "OFF";
                         break;
                     case 1:
-                        m2jAllow = "ON";
+                        switchValue = "ON";
                         break;
                     default:
-                        m2jAllow = "OFF";
+                        switchValue = "OFF";
                         break;
                 }
-                StrCommand = "JSIMEI1=" + m2jAllow + "," + textBoxM2JIMEI.Text.Trim();
+                StrCommand = "JSIMEI1=" + switchValue + "," + textBoxM2JIMEI.Text.Trim();
                 serialPortWrite(StrCommand, true);
                 if (!ATIsOK(OKRsp, 1500))
                 {
@@ -1219,16 +1219,16 @@ namespace UE_D5401
                 {
 
                     case 0:
-                        m2jAllow = "OFF";
+                        switchValue = "OFF";
                         break;
                     case 1:
-                        m2jAllow = "ON";
+                        switchValue = "ON";
                         break;
                     default:
-                        m2jAllow = "OFF";
+                        switchValue = "OFF";
                         break;
                 }
-                StrCommand = "JSICCID1=" + m2jAllow + "," + textBoxM2JICCID.Text.Trim();
+                StrCommand = "JSICCID1=" + switchValue + "," + textBoxM2JICCID.Text.Trim();
                 serialPortWrite(StrCommand, true);
                 if (!ATIsOK(OKRsp, 1500))
                 {
@@ -1242,16 +1242,16 @@ namespace UE_D5401
                 switch (comboBoxM2JErr.SelectedIndex)
                 {
                     case 0:
-                        m2jAllow = "OFF";
+                        switchValue = "OFF";
                         break;
                     case 1:
-                        m2jAllow = "ON";
+                        switchValue = "ON";
                         break;
                     default:
-                        m2jAllow = "OFF";
+                        switchValue = "OFF";
                         break;
                 }
-                StrCommand = "JSERR1=" + m2jAllow;
+                StrCommand = "JSERR1=" + switchValue;
                 serialPortWrite(StrCommand, true);
                 if (!ATIsOK(OKRsp, 1500))
                 {
@@ -1261,16 +1261,16 @@ namespace UE_D5401
                 switch (this.comboBoxM2JIO.SelectedIndex)
                 {
                     case 0:
-                        m2jAllow = "OFF";
+                        switchValue = "OFF";
                         break;
                     case 1:
-                        m2jAllow = "ON";
+                        switchValue = "ON";
                         break;
                     default:
-                        m2jAllow = "OFF";
+                        switchValue = "OFF";
                         break;
                 }
-                StrCommand = "JSIO1=" + m2jAllow + "," + textBoxM2JIO.Text.Trim();
+                StrCommand = "JSIO1=" + switchValue + "," + textBoxM2JIO.Text.Trim();
                 serialPortWrite(StrCommand, true);
                 if (!ATIsOK(OKRsp, 1500))
                 {
@@ -1280,29 +1280,29 @@ namespace UE_D5401
                 switch (comboBoxM2JGPS.SelectedIndex)
                 {
                     case 0:
-                        m2jAllow = "OFF";
+                        switchValue = "OFF";
                         break;
                     case 1:
-                        m2jAllow = "ON";
+                        switchValue = "ON";
                         break;
                     default:
-                        m2jAllow = "OFF";
+                        switchValue = "OFF";
                         break;
                 }
                 // Index 1 sends RMC. Any other index sends JSON.
                 switch (comboBoxM2JGPSMode.SelectedIndex)
                 {
                     case 0:
-                        telnetSwitch = "JSON";
+                        optionValue = "JSON";
                         break;
                     case 1:
-                        telnetSwitch = "RMC";
+                        optionValue = "RMC";
                         break;
                     default:
-                        telnetSwitch = "JSON";
+                        optionValue = "JSON";
                         break;
                 }
-                StrCommand = "JSGPS1=" + m2jAllow + "," + textBoxM2JGPS.Text.Trim()+","+ telnetSwitch;
+                StrCommand = "JSGPS1=" + switchValue + "," + textBoxM2JGPS.Text.Trim()+","+ optionValue;
                 serialPortWrite(StrCommand, true);
                 if (!ATIsOK(OKRsp, 1500))
                 {
