@@ -871,7 +871,7 @@ namespace UE_D5401
 
                 // Holds the MQTT flavour so that the socket A query can tell the two MQTT entries
                 // apart (index 5 for STD, 7 for ALI).
-                string tstr1 = "";//暂存MQTT mode 类型
+                string mqttMode = "";//暂存MQTT mode 类型
                 serialPortWrite(Cmd.DevMqttMode, true);
                 if (ATIsOK(OKRsp, 1500))
                 {
@@ -881,19 +881,19 @@ namespace UE_D5401
                     switch (tStr)
                     {
                         case "STD":
-                            tstr1 = tStr;
-                            tjp1002 = new JProperty(DevModel.MqttMode, tstr1);
+                            mqttMode = tStr;
+                            tjp1002 = new JProperty(DevModel.MqttMode, mqttMode);
                             DevParamAdd("mqtt1", tjp1002);
                             break;
                         case "ALI":
-                            tstr1 = tStr;
-                            tjp1002 = new JProperty(DevModel.MqttMode, tstr1);
+                            mqttMode = tStr;
+                            tjp1002 = new JProperty(DevModel.MqttMode, mqttMode);
                             DevParamAdd("mqtt1", tjp1002);
                             break;
                         // Any mode other than "ALI" is treated and stored as "STD".
                         default:
-                            tstr1 = "STD";
-                            tjp1002 = new JProperty(DevModel.MqttMode, tstr1);
+                            mqttMode = "STD";
+                            tjp1002 = new JProperty(DevModel.MqttMode, mqttMode);
                             DevParamAdd("mqtt1", tjp1002);
                             break;
                     }
@@ -954,10 +954,10 @@ namespace UE_D5401
                             DevParamAdd(DevModel.Sock1a, tjp174);
                             break;
                         // For MQTT the stored type is "MQTT" in both flavours; only the combo
-                        // index differs. If tstr1 were neither value, nothing would be stored for
-                        // the type.
+                        // index differs. If mqttMode were neither value, nothing would be stored
+                        // for the type.
                         case ("MQTT"):
-                            if (tstr1 == "STD")
+                            if (mqttMode == "STD")
                             {
                                 if ((string)OldDevParam[DevModel.Sock1a][DevModel.ServerType] != "OFF")
                                 {
@@ -966,7 +966,7 @@ namespace UE_D5401
                                 JProperty tjp1003 = new JProperty(DevModel.ServerType, "MQTT");
                                 DevParamAdd(DevModel.Sock1a, tjp1003);
                             }
-                            else if (tstr1 == "ALI")
+                            else if (mqttMode == "ALI")
                             {
                                 if ((string)OldDevParam[DevModel.Sock1a][DevModel.ServerType] != "OFF")
                                 {
@@ -1813,9 +1813,8 @@ namespace UE_D5401
                     return;
                 }
 
-                // Holds the registration data, not necessarily an IMEI. The CUS branch below
-                // compares it with the device ID.
-                string DevIMEI = "";
+                // The CUS branch below compares the registration data with the device ID.
+                string regData = "";
                 serialPortWrite(Cmd.DevReg1Data, true);
                 if (ATIsOK(OKRsp, 1500))
                 {
@@ -1837,7 +1836,7 @@ namespace UE_D5401
                     tjp250 = new JProperty(DevModel.RegData, tStr);
                     DevParamAdd("regist1", tjp250);
                     textBoxRegData.Text = tStr;
-                    DevIMEI = tStr;
+                    regData = tStr;
                 }
                 else
                 {
@@ -1866,7 +1865,7 @@ namespace UE_D5401
                         case "CUS":
                             // The CUS type selects index 2 when the registration data equals the
                             // device ID, and index 3 otherwise.
-                            if (DevIMEI == textBoxDevID.Text)
+                            if (regData == textBoxDevID.Text)
                             {
                                 comboBoxRegDataType.SelectedIndex = 2;
                             }
