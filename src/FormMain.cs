@@ -499,9 +499,7 @@ namespace UE_D5401
                 serialPortWrite(Cmd.DevCache1, true);
                 if (ATIsOK(OKRsp, 1500))
                 {
-                    // At this point tStr still holds the packing length. The property is replaced
-                    // in both branches before it is stored.
-                    JProperty tjp32 = new JProperty(DevModel.Cache, tStr);
+                    JProperty tjp32;
                     // Only the presence of "ON" anywhere in the reply is tested. Any other reply
                     // counts as OFF.
                     if (ComRecv.Contains("ON"))
@@ -527,7 +525,7 @@ namespace UE_D5401
                 serialPortWrite(Cmd.DevApn, true);
                 if (ATIsOK(OKRsp, 1500))
                 {
-                    JProperty tjp120 = new JProperty(DevModel.ApnOn, "0");
+                    JProperty tjp120;
                     // The reply is split on ':' and then on ','. Index 0 is the enable flag, 1 to
                     // 3 are name, user and password, and 4 is the auth type. A ':' or ',' inside
                     // the name, user or password would shift these fields.
@@ -707,7 +705,7 @@ namespace UE_D5401
                     RecvData = ComRecv.Split(new char[] { ':' });
                     RecvData = RecvData[1].Split(new char[] { ',' });
                     tStr = RecvData[3].Substring(0, RecvData[3].IndexOf('\r'));
-                    JProperty tjp156 = new JProperty(DevModel.GpsEn, "OFF");
+                    JProperty tjp156;
                     if (RecvData[0].Contains("ON"))
                     {
                         checkBoxGpsEn.Checked = true;
@@ -787,7 +785,7 @@ namespace UE_D5401
                     RecvData = ComRecv.Split(new char[] { ':' });
                     RecvData = RecvData[1].Split(new char[] { ',' });
                     tStr = RecvData[2].Substring(0, RecvData[2].IndexOf('\r'));
-                    JProperty tjp164 = new JProperty(DevModel.PollEn, "OFF");
+                    JProperty tjp164;
                     if (RecvData[0].Contains("ON"))
                     {
                         checkBoxPollEn.Checked = true;
@@ -877,7 +875,7 @@ namespace UE_D5401
                 {
                     RecvData = ComRecv.Split(new char[] { ':' });
                     tStr = RecvData[1].Substring(0, RecvData[1].IndexOf('\r'));
-                    JProperty tjp1002 = new JProperty(DevModel.MqttMode, tStr);
+                    JProperty tjp1002;
                     switch (tStr)
                     {
                         case "STD":
@@ -905,9 +903,6 @@ namespace UE_D5401
                     return;
                 }
 
-                // isSet, together with isCMDErr and isErr below, is assigned but never read in
-                // this method.
-                bool isSet = true;
                 serialPortWrite(Cmd.DevSock1A, true);
                 if (ATIsOK(OKRsp, 1500))
                 {
@@ -1044,7 +1039,7 @@ namespace UE_D5401
                     // boxes, because the same device fields serve either flavour.
                     if((string)OldDevParam[DevModel.Sock1a][DevModel.ServerType] == "MQTT")
                     {
-                        JProperty tjp1005 = new JProperty(DevModel.MqttIP, "1");
+                        JProperty tjp1005;
                         textBoxMqttIP.Text = RecvData[1];
                         textBoxAli1ServerIP.Text = RecvData[1];
                         tjp1005 = new JProperty(DevModel.MqttIP, RecvData[1]);
@@ -1061,8 +1056,7 @@ namespace UE_D5401
                         tjp1005 = new JProperty(DevModel.SmsFilter, "ON");
                         DevParamAdd("sms", tjp1005);
                     }
-                    bool isCMDErr = true;
-                    JProperty tjp178 = new JProperty(DevModel.MqttIP, RecvData[1]);
+                    JProperty tjp178;
                     // The MQTT and HTTP queries run only when the socket A query succeeded. They
                     // are nested so that a failed socket A read skips them and stops at the outer
                     // else.
@@ -1338,11 +1332,10 @@ namespace UE_D5401
                         return;
                     }
 
-                    bool isErr = true;
                     serialPortWrite(Cmd.DevHttpReq, true);
                     if (ATIsOK(OKRsp, 1500))
                     {
-                        JProperty tjp187 = new JProperty(DevModel.Http, "http");
+                        JProperty tjp187;
                         RecvData = ComRecv.Split(new char[] { ':' });
                         tStr = RecvData[1].Substring(0, RecvData[1].IndexOf('\r'));
                         switch (tStr)
@@ -1923,7 +1916,7 @@ namespace UE_D5401
                             DevParamAdd("regist1", tjp264);
                             break;
                     }
-                    tStr = tStr = RecvData[1].Split(new char[] { '\r' })[0].Split(new char[] { ',' })[1];
+                    tStr = RecvData[1].Split(new char[] { '\r' })[0].Split(new char[] { ',' })[1];
                     // The period must be an integer inside the control's range, or the read stops
                     // here.
                     numericUpDownM2JPeriod.Value = Convert.ToInt32(tStr);
@@ -2219,7 +2212,6 @@ namespace UE_D5401
                 {
                     try
                     {
-                        string[] splitstr = { "\r\nOK\r\n" };
                         // Polls every 20 ms until ComRecv is non-empty. There is no upper bound on
                         // the wait.
                         while (true)
@@ -2239,7 +2231,7 @@ namespace UE_D5401
                                 break;
                             }
 
-                            System.Threading.Thread.Sleep(20);
+                            Thread.Sleep(20);
                         }
                     }
                     catch (Exception ex)
@@ -2258,7 +2250,7 @@ namespace UE_D5401
             {
                 // Any exception from parsing, conversion or control updates ends up here. The
                 // remaining queries are skipped and the message is shown by the finally block.
-                ErrorStr = ErrorStr + "操作异常：" + ex.Message.ToString();
+                ErrorStr = ErrorStr + "操作异常：" + ex.Message;
             }
             finally
             {
